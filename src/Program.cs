@@ -15,8 +15,7 @@ namespace AsDataTableTest
                 new TestClass { ID = 3, NullableInt = null, Name = "Third" }
             };
 
-            // AsDataTable and FieldName are not shown here, so the column layout and how missing
-            // values are stored depend on them.
+            // AsDataTable and FieldName set the column layout and how missing values are stored.
             var data = list.AsDataTable();
 
             foreach (DataColumn dc in data.Columns)
